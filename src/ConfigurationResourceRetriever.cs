@@ -46,7 +46,10 @@ namespace Torrimex.Navsuite.ConfigurationResources
                 return null;
             }
 
-            dataSet.ReadXml(resourceStream);
+            using (resourceStream)
+            {
+                dataSet.ReadXml(resourceStream);
+            }
 
             return dataSet;
         }
