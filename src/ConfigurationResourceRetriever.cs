@@ -12,12 +12,12 @@ namespace Torrimex.Navsuite.ConfigurationResources
         /// <summary>
         /// Given a resource key, builds the path of the embedded XML resource.
         /// </summary>
-        /// <param name="imageKey">Key of the embedded resource</param>
-        static string BuildResourcePath(string imageKey)
+        /// <param name="resourceKey">Key of the embedded resource</param>
+        static string BuildResourcePath(string resourceKey)
         {
             string assemblyName = "Torrimex.Navsuite.ConfigurationResources.";
 
-            return string.Format("{0}{1}.xml", assemblyName, imageKey);
+            return string.Format("{0}{1}.xml", assemblyName, resourceKey);
         }
 
         /// <summary>
